@@ -1,0 +1,11 @@
+namespace EvveZo.SendSMS
+{
+    /// <summary>
+    /// SMS verification request; the code is not carried here.
+    /// </summary>
+    public class SendSMSVerificationCode
+    {
+        public string TenantId { get; set; } = "";
+        public string PhoneNumber { get; set; } = "";
+    }
+}

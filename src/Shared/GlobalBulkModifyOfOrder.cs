@@ -1,0 +1,22 @@
+namespace EvveZo.Shared
+{
+    /// <summary>
+    /// Bulk profile change copied to the order service; MessageId identifies the change.
+    /// </summary>
+    public class GlobalBulkModifyOfOrder
+    {
+        public string TenantId { get; set; } = "";
+        public Guid UserId { get; set; }
+        public string Nickname { get; set; } = "";
+        public string? ProfilePictureId { get; set; }
+        public Guid ShopId { get; set; }
+        public string? ShopAddress { get; set; }
+        /// <summary>
+        /// Nullable yet defaults to empty, so a null here means the sender cleared it explicitly.
+        /// </summary>
+        public string? Contacts { get; set; } = "";
+        public string? ContactMobileNumber { get; set; } = "";
+        public string ShopName { get; set; } = "";
+        public Guid MessageId { get; set; }
+    }
+}
