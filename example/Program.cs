@@ -9,7 +9,7 @@ if (type == null)
     return 1;
 }
 
-var web = new JsonSerializerOptions(JsonSerializerDefaults.Web);
+var web = new JsonSerializerOptions(JsonSerializerDefaults.Web) { WriteIndented = true };
 var message = JsonSerializer.Deserialize(Console.In.ReadToEnd(), type, web);
-Console.WriteLine(JsonSerializer.Serialize(message, type, new JsonSerializerOptions(web) { WriteIndented = true }));
+Console.WriteLine(JsonSerializer.Serialize(message, type, web));
 return 0;
