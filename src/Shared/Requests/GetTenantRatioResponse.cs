@@ -1,5 +1,3 @@
-using EvveZo.Shared.ViewModels;
-
 namespace EvveZo.Shared.Requests
 {
     /// <summary>

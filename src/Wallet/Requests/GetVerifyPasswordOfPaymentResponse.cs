@@ -1,5 +1,3 @@
-using EvveZo.Wallet.ViewModels;
-
 namespace EvveZo.Wallet.Requests
 {
     /// <summary>
